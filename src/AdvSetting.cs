@@ -702,6 +702,7 @@ namespace BelveTec
                     // Append mode keeps the entries already in the database file, and each new
                     // file adds one "Name=path" line.
                     var wrtr = new StreamWriter(GetDatabaseFilename(), true);
+                    wrtr.NewLine = "\r\n";
                     for (int i = 0; i < openFileDialog1.FileNames.Length; i++)
                     {
                         // Seeded from a fresh Guid so that Random objects created in quick
@@ -813,6 +814,7 @@ namespace BelveTec
 
                 //write new info
                 var wrtr = new StreamWriter(GetDatabaseFilename(), false);
+                wrtr.NewLine = "\r\n";
                 // The writer was opened with append false, so the file now holds only the
                 // remaining m_Filelist entries.
                 if (m_Filelist.Count > 0)
@@ -829,6 +831,7 @@ namespace BelveTec
                 wrtr.Close();
 
                 wrtr = new StreamWriter(GetPlaylistFilename(), false);
+                wrtr.NewLine = "\r\n";
 
                 if (m_Playlist.Count > 0)
                 {
@@ -1135,6 +1138,7 @@ namespace BelveTec
             {
                 StreamWriter wrtr;
                 wrtr = new StreamWriter(GetPlaylistFilename(), false);
+                wrtr.NewLine = "\r\n";
                 foreach (PLAYLIST_ITEM pli in m_Playlist) {
                     // Pictures keep count 0 until UpdatePlaylistValue copies the value into it. So
                     // this writes seconds for untouched pictures and the shared value otherwise.

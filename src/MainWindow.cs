@@ -13,13 +13,44 @@ namespace BelveTec
     {
         private AdvWindow m_wndAdvWindow = new AdvWindow();
         private AdvSetting m_wndAdvSetting;
+        private bool m_bDeviceConnected;
 
         private PictureBox pictureBox_Player;
         private PictureBox pictureBox_Close;
+        private Timer timer_Device;
 
         public MainWindow()
         {
             InitializeComponent();
+        }
+
+        private void MainWindow_Load(object sender, EventArgs e)
+        {
+            timer_Device_Tick(sender, e);
+        }
+
+        /// <summary>
+        /// Starts the saved playlist when the tablet is found at start or connects later, if the
+        /// settings window's auto-play is set.
+        /// </summary>
+        private void timer_Device_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                bool bConnected = PenDevice.IsDeviceConnected();
+
+                if (bConnected && !m_bDeviceConnected && Properties.Settings.Default.MediaAutoToPlay)
+                {
+                    m_wndAdvWindow.SetPlayList(AdvSetting.GetPlaylist());
+                    m_wndAdvWindow.SetMute(Properties.Settings.Default.AdvSetting_Mute);
+                    m_wndAdvWindow.Start();
+                }
+                m_bDeviceConnected = bConnected;
+            }
+            catch (Exception ex)
+            {
+                WriteLog.Write_Log("  !!! Exception in " + MethodBase.GetCurrentMethod().Name + ", " + ex.Message);
+            }
         }
 
         private void pictureBox_Player_Click(object sender, EventArgs e)
@@ -60,6 +91,7 @@ namespace BelveTec
         {
             this.pictureBox_Player = new PictureBox();
             this.pictureBox_Close = new PictureBox();
+            this.timer_Device = new Timer();
             this.SuspendLayout();
             // 
             // pictureBox_Player
@@ -80,6 +112,12 @@ namespace BelveTec
             this.pictureBox_Close.Size = new Size(48, 48);
             this.pictureBox_Close.Click += new EventHandler(this.pictureBox_Close_Click);
             // 
+            // timer_Device
+            // 
+            this.timer_Device.Enabled = true;
+            this.timer_Device.Interval = 3000;
+            this.timer_Device.Tick += new EventHandler(this.timer_Device_Tick);
+            // 
             // MainWindow
             // 
             this.ClientSize = new Size(120, 64);
@@ -89,6 +127,7 @@ namespace BelveTec
             this.MaximizeBox = false;
             this.Name = "MainWindow";
             this.Text = "BelveTec";
+            this.Load += new EventHandler(this.MainWindow_Load);
             this.ResumeLayout(false);
         }
     }

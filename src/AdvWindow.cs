@@ -18,7 +18,6 @@ namespace BelveTec
         private List<AdvSetting.PLAYLIST_ITEM> m_Playlist = new List<AdvSetting.PLAYLIST_ITEM>();
         private int m_nIndex;
         private int m_nPlayCount;
-        private bool m_bMute;
         private bool m_bPlaying;
 
         private PictureBox pictureBox_Picture;
@@ -38,7 +37,7 @@ namespace BelveTec
 
         public void SetMute(bool mute)
         {
-            m_bMute = mute;
+            // The player keeps its mute for the media that it plays later.
             axWindowsMediaPlayer_Video.settings.mute = mute;
         }
 
@@ -53,7 +52,6 @@ namespace BelveTec
 
             Bounds = scr_rect;
             Show();
-            Bounds = scr_rect;
 
             m_bPlaying = true;
             m_nIndex = 0;
@@ -107,7 +105,6 @@ namespace BelveTec
 
                     m_nPlayCount = 0;
                     axWindowsMediaPlayer_Video.URL = pli.RandomName;
-                    axWindowsMediaPlayer_Video.settings.mute = m_bMute;
                     axWindowsMediaPlayer_Video.Ctlcontrols.play();
                 }
             }

@@ -112,11 +112,17 @@ namespace AxWMPLib
             }
         }
 
+        // The position by the clock, before it is held within the media.
+        private double ClockPosition
+        {
+            get { return m_Position + m_Rate * m_Clock.Elapsed.TotalSeconds; }
+        }
+
         public double currentPosition
         {
             get
             {
-                double pos = m_Position + m_Rate * m_Clock.Elapsed.TotalSeconds;
+                double pos = ClockPosition;
                 if (m_Media != null && pos > m_Media.duration) pos = m_Media.duration;
                 return pos < 0 ? 0 : pos;
             }
@@ -175,12 +181,11 @@ namespace AxWMPLib
 
         private void EndTimer_Tick(object sender, EventArgs e)
         {
-            double pos = m_Position + m_Rate * m_Clock.Elapsed.TotalSeconds;
+            double pos = ClockPosition;
             if (pos <= 0 && m_Rate < 0)
             {
                 // Scanning back past the start plays on from 0.
                 play();
-                currentPosition = 0;
             }
             else if (m_Media != null && pos >= m_Media.duration)
             {

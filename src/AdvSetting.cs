@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BelveTec;
 
@@ -113,10 +114,10 @@ namespace BelveTec
 					// pieces: the name, the stored path, the value, and the empty piece between CR
 					// and LF. Two lines give nine pieces, the last one empty after the final LF.
 					// The bound Length-4 = 5 then visits i = 0 and 4 only.
-					string[] strLines = content.Split(new char[] {'\r', '\n', '=', ','});
+					// Only the last '=' and the last ',' of a line split it, so a file name
+					// holding '=' or ',' stays whole.
+					string[] strLines = Regex.Split(content, @"\r|\n|=(?![^\r\n]*=)|,(?![^\r\n]*,)");
 
-					// Fields are found only by position, so a name or path containing '=' or ','
-					// shifts every field after it.
 					for (int i = 0; i < strLines.Length-4; i += 4) {
 						PLAYLIST_ITEM pli = new PLAYLIST_ITEM ();
 
@@ -128,12 +129,12 @@ namespace BelveTec
                         // repeat count for a video.
                         if (IsPicture(strLines[i])) {
 							pli.count = 0;
-							// Convert.ToInt16 throws for non-numeric text or values outside
-							// -32768..32767. The catch then returns the items read before that
+							// Convert.ToInt32 throws for non-numeric text or values outside
+							// the int range. The catch then returns the items read before that
 							// line.
-							pli.seconds = Convert.ToInt16 (strLines [i + 2]);
+							pli.seconds = Convert.ToInt32 (strLines [i + 2]);
 						} else {
-							pli.count = Convert.ToInt16 (strLines [i + 2]);
+							pli.count = Convert.ToInt32 (strLines [i + 2]);
 							pli.seconds = 0;
 						}
 
@@ -179,7 +180,8 @@ namespace BelveTec
 
                     // Database lines are "Name=RandomName" plus CR LF, so each gives three pieces:
                     // name, path and empty. Two lines give seven pieces, and i < 4 visits 0 and 3.
-                    string[] strLines = content.Split(new char[] {'\r', '\n', '='});
+                    // Only the last '=' of a line splits it, so a file name holding '=' stays whole.
+                    string[] strLines = Regex.Split(content, @"\r|\n|=(?![^\r\n]*=)");
 
                     for (int i = 0; i < strLines.Length - 3; i += 3)
                     {
@@ -227,7 +229,7 @@ namespace BelveTec
 
                     // Same four-piece layout as GetPlaylist. Two saved lines split into nine
                     // pieces, and i visits 0 and 4.
-                    string[] strLines = content.Split(new char[] {'\r', '\n', '=', ','});
+                    string[] strLines = Regex.Split(content, @"\r|\n|=(?![^\r\n]*=)|,(?![^\r\n]*,)");
 
                     for (int i = 0; i < strLines.Length - 4; i += 4)
                     {
@@ -239,11 +241,11 @@ namespace BelveTec
                         if (IsPicture(strLines[i]))
                         {
                             pli.count = 0;
-                            pli.seconds = Convert.ToInt16(strLines[i + 2]);
+                            pli.seconds = Convert.ToInt32(strLines[i + 2]);
                         }
                         else
                         {
-                            pli.count = Convert.ToInt16(strLines[i + 2]);
+                            pli.count = Convert.ToInt32(strLines[i + 2]);
                             pli.seconds = 0;
                         }
 
@@ -701,40 +703,41 @@ namespace BelveTec
                 {
                     // Append mode keeps the entries already in the database file, and each new
                     // file adds one "Name=path" line.
-                    var wrtr = new StreamWriter(GetDatabaseFilename(), true);
-                    wrtr.NewLine = "\r\n";
-                    for (int i = 0; i < openFileDialog1.FileNames.Length; i++)
+                    using (var wrtr = new StreamWriter(GetDatabaseFilename(), true))
                     {
-                        // Seeded from a fresh Guid so that Random objects created in quick
-                        // succession in this loop do not share a clock-based seed and produce the
-                        // same name.
-                        Random rnd = new Random(Guid.NewGuid().GetHashCode());
-                        string rndName = rnd.Next().ToString() + Path.GetExtension(openFileDialog1.FileNames[i]);
-                        // The library works on a copy in the playlist folder, named by the random
-                        // number plus the original extension, so the source file may move later.
-                        // An existing copy with the same name is overwritten.
-                        File.Copy(openFileDialog1.FileNames[i], GetPlaylistPath() + @"\" + rndName, true);
+                        wrtr.NewLine = "\r\n";
+                        for (int i = 0; i < openFileDialog1.FileNames.Length; i++)
+                        {
+                            // Seeded from a fresh Guid so that Random objects created in quick
+                            // succession in this loop do not share a clock-based seed and produce the
+                            // same name.
+                            Random rnd = new Random(Guid.NewGuid().GetHashCode());
+                            string rndName = rnd.Next().ToString() + Path.GetExtension(openFileDialog1.FileNames[i]);
+                            // The library works on a copy in the playlist folder, named by the random
+                            // number plus the original extension, so the source file may move later.
+                            // An existing copy with the same name is overwritten.
+                            File.Copy(openFileDialog1.FileNames[i], GetPlaylistPath() + @"\" + rndName, true);
 
-                        wrtr.WriteLine(Path.GetFileName(openFileDialog1.FileNames[i]) + "=" +
-                                       GetPlaylistPath() + @"\" + rndName);
-                        listView_Database.Items.Add(Path.GetFileName(openFileDialog1.FileNames[i]));
+                            wrtr.WriteLine(Path.GetFileName(openFileDialog1.FileNames[i]) + "=" +
+                                           GetPlaylistPath() + @"\" + rndName);
+                            listView_Database.Items.Add(Path.GetFileName(openFileDialog1.FileNames[i]));
 
 
-                        FILE_ITEM fli = new FILE_ITEM();
+                            FILE_ITEM fli = new FILE_ITEM();
 
-                        fli.Name = Path.GetFileName(openFileDialog1.FileNames[i]);
-                        fli.RandomName = GetPlaylistPath() + @"\" + rndName;
+                            fli.Name = Path.GetFileName(openFileDialog1.FileNames[i]);
+                            fli.RandomName = GetPlaylistPath() + @"\" + rndName;
 
-                        // rndName keeps the original extension, so this gives the same type
-                        // LoadDatabase later derives from the original name.
-                        if (IsPicture(rndName))
-                            fli.Type = "Picture";
-                        else
-                            fli.Type = "Video";
+                            // rndName keeps the original extension, so this gives the same type
+                            // LoadDatabase later derives from the original name.
+                            if (IsPicture(rndName))
+                                fli.Type = "Picture";
+                            else
+                                fli.Type = "Video";
 
-                        m_Filelist.Add(fli);
+                            m_Filelist.Add(fli);
+                        }
                     }
-                    wrtr.Close();
                 }
             }
             catch (Exception ex)

@@ -122,6 +122,17 @@ namespace BelveTec.Tests
             Reopen();
             Assert.Equal(new[] { "a.png", "b.jpg", "c.mp4" }, Rows());
             Assert.Equal(saved, Items);
+
+            // A name holding ',' or '=' comes back whole in both lists.
+            File.Copy(Ui.Media + "a.png", Ui.Media + "d,e=f.png", true);
+            Ui.Upload(s, "d,e=f.png");
+            Ui.Select(Library, 3);
+            Ui.Call(s, "pictureBox_AddTo_Click");
+            Ui.Call(s, "pictureBox_PlaylistSave_Click");
+            Reopen();
+            Assert.Equal("d,e=f.png", Library.Items[3].Text);
+            Assert.Equal(new[] { "a.png", "b.jpg", "c.mp4", "d,e=f.png" }, Rows());
+            Assert.Equal(10, Items[3].seconds);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace BelveTec
         {
             Rectangle scr_rect = new Rectangle();
 
-            if (ScreenUtil.GetPenDispScreenInfo(ref scr_rect) == -1 || scr_rect.IsEmpty)
+            if (ScreenUtil.GetPenDispScreenInfo(ref scr_rect) == -1)
             {
                 ScreenUtil.GetMainScreenInfo(ref scr_rect);
             }

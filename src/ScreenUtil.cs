@@ -82,6 +82,12 @@ namespace BelveTec
                             }
                         }
                     }
+
+                    // When no screen right of the origin won, index 0 takes screen 0's bounds.
+                    if (scr_rect.IsEmpty)
+                    {
+                        scr_rect = screens[0].Bounds;
+                    }
                 }
             }
             catch (System.Exception e)

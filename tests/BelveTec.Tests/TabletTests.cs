@@ -57,14 +57,14 @@ namespace BelveTec.Tests
         [Fact]
         public void Without_the_INI_choice_the_screen_rules_decide()
         {
-            // Under one screen the rules give screen 0 and leave the rectangle empty.
+            // Under one screen the rules give screen 0 and its bounds.
             Rectangle rect;
             Assert.Equal(0, PenScreen(out rect));
-            Assert.Equal(Rectangle.Empty, rect);
+            Assert.Equal(Screen.AllScreens[0].Bounds, rect);
 
             File.WriteAllText(Ini, "[ControlPanel]\r\nDevicePlugIn=0\r\n[Wintab32.cpl]\r\nMonitor_Select=0\r\n");
             Assert.Equal(0, PenScreen(out rect));
-            Assert.Equal(Rectangle.Empty, rect);
+            Assert.Equal(Screen.AllScreens[0].Bounds, rect);
         }
 
         [Fact]

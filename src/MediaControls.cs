@@ -29,6 +29,7 @@ namespace BelveTec {
 
         private AxWMPLib.AxWindowsMediaPlayer m_Player;
         private ToolTip m_ToolTip;
+        private Timer m_Timer;
 
         private PictureBox m_picBackward = null;
         private PictureBox m_picForward = null;
@@ -207,11 +208,16 @@ namespace BelveTec {
             m_PrevCallback = prev_cb;
             m_NextCallback = next_cb;
 
-            // Timer
-            Timer t = new Timer();
-            t.Interval = 1000;
-            t.Tick += new EventHandler(timer1_Tick);
-            t.Enabled = true;
+            // Timer, released with the player when its window closes
+            m_Timer = new Timer();
+            m_Timer.Interval = 1000;
+            m_Timer.Tick += new EventHandler(timer1_Tick);
+            m_Timer.Enabled = true;
+            m_Player.Disposed += new EventHandler(Player_Disposed);
+        }
+
+        private void Player_Disposed(object sender, EventArgs e) {
+            m_Timer.Dispose();
         }
 
         public void UpdateForMute() {

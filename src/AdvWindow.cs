@@ -82,16 +82,8 @@ namespace BelveTec
 
                 if (AdvSetting.IsPicture(pli.Name))
                 {
-                    // Read through a MemoryStream as AdvSetting does, so the stored copy stays
-                    // unlocked.
-                    MemoryStream memstrm = new MemoryStream();
-                    FileStream imgfstrm = new FileStream(pli.RandomName, FileMode.Open, FileAccess.Read);
-                    byte[] data = new byte[(int)imgfstrm.Length];
-                    imgfstrm.Read(data, 0, (int)imgfstrm.Length);
-                    memstrm.Write(data, 0, data.Length);
-                    imgfstrm.Close();
-
-                    pictureBox_Picture.Image = Image.FromStream(memstrm);
+                    // Read into memory, so the stored copy stays unlocked.
+                    pictureBox_Picture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(pli.RandomName)));
                     axWindowsMediaPlayer_Video.Hide();
                     pictureBox_Picture.Show();
 

@@ -1892,6 +1892,7 @@ namespace BelveTec
 			// 
 			// pictureBox_PlaylistPlayer_VolumeBar_Cursor
 			// 
+			this.pictureBox_PlaylistPlayer_VolumeBar_Cursor.Enabled = false;
 			this.pictureBox_PlaylistPlayer_VolumeBar_Cursor.Image = Properties.Resources.AdvSetting_Volume_Cursor;
 			this.pictureBox_PlaylistPlayer_VolumeBar_Cursor.Location = new Point(533, 380);
 			this.pictureBox_PlaylistPlayer_VolumeBar_Cursor.Name = "pictureBox_PlaylistPlayer_VolumeBar_Cursor";

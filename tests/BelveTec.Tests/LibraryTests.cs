@@ -90,6 +90,13 @@ namespace BelveTec.Tests
             Ui.Call(Controls, "PlayStatusBar_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 500, 0, 0));
             Assert.Equal(2, (int)Player.Ctlcontrols.currentPosition);
             Assert.Equal(181, Ui.Get<PictureBox>(s, "pictureBox_DatabasePlayer_PlayStatusBar_Going").Width);
+
+            // A press on a volume cursor goes to its bar, so the cursor drags to silence.
+            foreach (string name in new[] { "Database", "Playlist" })
+            {
+                Ui.Drag(Ui.Get<PictureBox>(s, "pictureBox_" + name + "Player_VolumeBar_Cursor"), -40);
+                Assert.Equal(0, Ui.Get<AxWindowsMediaPlayer>(s, "axWindowsMediaPlayer_" + name).settings.volume);
+            }
         }
 
         [Fact]

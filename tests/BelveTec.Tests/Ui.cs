@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,6 +44,28 @@ namespace BelveTec.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] static extern int XSync(IntPtr display, int discard);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, ulong delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr display, uint button, int press, ulong delay);
+
+        /// <summary>Presses the left button on a control's centre, drags by dx and lets go, through the X server as the pointer would.</summary>
+        public static void Drag(Control c, int dx)
+        {
+            Point p = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
+            IntPtr d = XOpenDisplay(null);
+            foreach (Action a in new Action[] {
+                () => XTestFakeMotionEvent(d, -1, p.X, p.Y, 0), () => XTestFakeButtonEvent(d, 1, 1, 0),
+                () => XTestFakeMotionEvent(d, -1, p.X + dx, p.Y, 0), () => XTestFakeButtonEvent(d, 1, 0, 0) })
+            {
+                a();
+                XSync(d, 0);
+                Pump(200);
+            }
+            XCloseDisplay(d);
         }
 
         /// <summary>A new library and settings, and pictures and a video to upload.</summary>

@@ -1228,12 +1228,12 @@ namespace BelveTec
 			}
 		}
 		
-		private volatile bool m_bSatrtMoving = false;
+		private volatile bool m_bStartMoving = false;
 		private Point m_ptStartMove;
 		
 		private void pictureBox_Title_MouseDown(object sender, MouseEventArgs e)
 		{
-			m_bSatrtMoving = true;
+			m_bStartMoving = true;
 			// Stores the negative click offset within the title bar, less the frame border, so
 			// MouseMove can place the form by adding it to the screen position. Example: a click
 			// at (10, 5) with a 4×4 border gives (-14, -9). The pointer at (300, 200) then puts
@@ -1244,7 +1244,7 @@ namespace BelveTec
 
 		private void pictureBox_Title_MouseMove(object sender, MouseEventArgs e)
 		{
-			if (m_bSatrtMoving && e.Button == MouseButtons.Left) {
+			if (m_bStartMoving && e.Button == MouseButtons.Left) {
 				Point p =Control.MousePosition;
 				p.Offset (m_ptStartMove.X, m_ptStartMove.Y);
 				this.Location = p;
@@ -1253,7 +1253,7 @@ namespace BelveTec
 
 		private void pictureBox_Title_MouseUp(object sender, MouseEventArgs e)
 		{
-			m_bSatrtMoving = false;
+			m_bStartMoving = false;
 		}
 
 		private IContainer components;

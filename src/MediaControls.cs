@@ -211,7 +211,7 @@ namespace BelveTec {
             // Timer, released with the player when its window closes
             m_Timer = new Timer();
             m_Timer.Interval = 1000;
-            m_Timer.Tick += new EventHandler(timer1_Tick);
+            m_Timer.Tick += new EventHandler(Timer_Tick);
             m_Timer.Enabled = true;
             m_Player.Disposed += new EventHandler(Player_Disposed);
         }
@@ -450,7 +450,7 @@ namespace BelveTec {
             }
         }
 
-        private void timer1_Tick(object sender, EventArgs e) {
+        private void Timer_Tick(object sender, EventArgs e) {
             // While the progress cursor is being dragged, the timer must not redraw it from the
             // player position, or the cursor would jump back under the mouse on every tick.
             if (m_bPlayStatusBar_CursorStartMoving) {

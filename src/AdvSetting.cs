@@ -1313,8 +1313,8 @@ namespace BelveTec
 		private PictureBox pictureBox_PlaylistPlayer_PlayStatusBar_Going;
 		private PictureBox pictureBox_PlaylistPlayer_VolumeBar_Going;
 		private CheckBox checkBox_AutoToPlay;
-		private Label label1;
-		private Label label2;
+		private Label label_Library;
+		private Label label_Playlist;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -1385,8 +1385,8 @@ namespace BelveTec
 			this.pictureBox_PlaylistPlayer_PlayStatusBar_Going = new PictureBox();
 			this.pictureBox_PlaylistPlayer_VolumeBar_Going = new PictureBox();
 			this.checkBox_AutoToPlay = new CheckBox();
-			this.label1 = new Label();
-			this.label2 = new Label();
+			this.label_Library = new Label();
+			this.label_Playlist = new Label();
 			((ISupportInitialize)(this.pictureBox_DatabasePlayer_VolumeBar_Cursor)).BeginInit();
 			((ISupportInitialize)(this.pictureBox_DatabasePlayer_VolumeBar_Going)).BeginInit();
 			((ISupportInitialize)(this.pictureBox_DatabasePlayer_VolumeBar)).BeginInit();
@@ -2035,35 +2035,35 @@ namespace BelveTec
 			this.checkBox_AutoToPlay.Text = "Start play on reboot or when device connects";
 			this.checkBox_AutoToPlay.UseVisualStyleBackColor = true;
 			// 
-			// label1
+			// label_Library
 			// 
-			this.label1.BackColor = SystemColors.Control;
-			this.label1.Font = new Font("Arial Narrow", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.label1.Location = new Point(46, 49);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(58, 18);
-			this.label1.TabIndex = 65;
-			this.label1.Text = "Library";
-			this.label1.TextAlign = ContentAlignment.MiddleCenter;
+			this.label_Library.BackColor = SystemColors.Control;
+			this.label_Library.Font = new Font("Arial Narrow", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.label_Library.Location = new Point(46, 49);
+			this.label_Library.Name = "label_Library";
+			this.label_Library.Size = new Size(58, 18);
+			this.label_Library.TabIndex = 65;
+			this.label_Library.Text = "Library";
+			this.label_Library.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// label2
+			// label_Playlist
 			// 
-			this.label2.BackColor = SystemColors.Control;
-			this.label2.Font = new Font("Arial Narrow", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.label2.Location = new Point(354, 49);
-			this.label2.Name = "label2";
-			this.label2.Size = new Size(58, 18);
-			this.label2.TabIndex = 66;
-			this.label2.Text = "Playlist";
-			this.label2.TextAlign = ContentAlignment.MiddleCenter;
+			this.label_Playlist.BackColor = SystemColors.Control;
+			this.label_Playlist.Font = new Font("Arial Narrow", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.label_Playlist.Location = new Point(354, 49);
+			this.label_Playlist.Name = "label_Playlist";
+			this.label_Playlist.Size = new Size(58, 18);
+			this.label_Playlist.TabIndex = 66;
+			this.label_Playlist.Text = "Playlist";
+			this.label_Playlist.TextAlign = ContentAlignment.MiddleCenter;
 			// 
 			// AdvSetting
 			// 
 			this.AutoScaleDimensions = new SizeF(96F, 96F);
 			this.AutoScaleMode = AutoScaleMode.Dpi;
 			this.ClientSize = new Size(632, 475);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.label_Playlist);
+			this.Controls.Add(this.label_Library);
 			this.Controls.Add(this.checkBox_AutoToPlay);
 			this.Controls.Add(this.pictureBox_PlaylistPlayer_VolumeBar_Going);
 			this.Controls.Add(this.pictureBox_PlaylistPlayer_PlayStatusBar_Going);

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using BelveTec;
 
 namespace BelveTec
 {
@@ -542,7 +541,7 @@ namespace BelveTec
                                 MemoryStream memstrm = new MemoryStream();
                                 FileStream imgfstrm =
                                     new FileStream(fli.RandomName, FileMode.Open, FileAccess.Read);
-                                byte[] data = new byte[(int)imgfstrm.Length];
+                                byte[] data = new byte[imgfstrm.Length];
                                 imgfstrm.Read(data, 0, (int)imgfstrm.Length);
                                 memstrm.Write(data, 0, data.Length);
                                 imgfstrm.Close();
@@ -649,7 +648,7 @@ namespace BelveTec
                         MemoryStream memstrm = new MemoryStream();
                         FileStream imgfstrm =
                             new FileStream(m_Playlist[index].RandomName, FileMode.Open, FileAccess.Read);
-                        byte[] data = new byte[(int)imgfstrm.Length];
+                        byte[] data = new byte[imgfstrm.Length];
                         imgfstrm.Read(data, 0, (int)imgfstrm.Length);
                         memstrm.Write(data, 0, data.Length);
                         imgfstrm.Close();
@@ -1101,7 +1100,7 @@ namespace BelveTec
                 {
                     int period = int.Parse(textBox_PlayPeriod.Text);
                     // Stops at 1, so an entry never drops to 0 through this button.
-                    if (period > 1)
+                    if (period > MIN_PERIOD)
                     {
                         period--;
                         textBox_PlayPeriod.Text = period.ToString();
@@ -1139,8 +1138,7 @@ namespace BelveTec
         {
             try
             {
-                StreamWriter wrtr;
-                wrtr = new StreamWriter(GetPlaylistFilename(), false);
+                var wrtr = new StreamWriter(GetPlaylistFilename(), false);
                 wrtr.NewLine = "\r\n";
                 foreach (PLAYLIST_ITEM pli in m_Playlist) {
                     // Pictures keep count 0 until UpdatePlaylistValue copies the value into it. So

@@ -124,7 +124,7 @@ namespace BelveTec {
             // drawn over the track.
             m_picPlayStatusBar_Cursor.BackColor = Color.Transparent;
             m_picPlayStatusBar.Controls.Add(m_picPlayStatusBar_Cursor);
-            m_picPlayStatusBar_Cursor.Location = new Point(0, CURSOR_OFFSET_Y);
+            m_picPlayStatusBar_Cursor.Location = new Point(CURSOR_OFFSET_X, CURSOR_OFFSET_Y);
 
             m_picVolumeBar.Controls.Add(m_picVolumeBar_Going);
             m_picVolumeBar_Going.Location = new Point(0, 0);
@@ -132,7 +132,7 @@ namespace BelveTec {
 
             m_picVolumeBar_Cursor.BackColor = Color.Transparent;
             m_picVolumeBar.Controls.Add(m_picVolumeBar_Cursor);
-            m_picVolumeBar_Cursor.Location = new Point(0, CURSOR_OFFSET_Y);
+            m_picVolumeBar_Cursor.Location = new Point(CURSOR_OFFSET_X, CURSOR_OFFSET_Y);
 
             DICT_PIC_NORMAL.Add(m_picBackward, BelveTec.Properties.Resources.AdvSetting_Backward);
             DICT_PIC_NORMAL.Add(m_picForward, BelveTec.Properties.Resources.AdvSetting_Forward);
@@ -288,7 +288,6 @@ namespace BelveTec {
 
         private void SetVolumeCursor() {
             try {
-                int max = MAX_VOLUME;
                 int volume = m_Player.settings.volume;
 
                 int cursor_width = m_picVolumeBar_Cursor.Width;
@@ -297,7 +296,7 @@ namespace BelveTec {
                 // Worked example: with a bar 110 px wide and a cursor 10 px wide, the track is 100
                 // px, so volume 50 gives 50 * 100 / 100 = 50 px. The track stops one cursor width
                 // short of the bar's end so the cursor stays inside the bar at full volume.
-                int going_width = volume * max_width / max;
+                int going_width = volume * max_width / MAX_VOLUME;
 
                 m_picVolumeBar_Going.Width = going_width;
                 m_picVolumeBar_Cursor.Left = going_width;
@@ -307,7 +306,6 @@ namespace BelveTec {
 
         private void SetVolumeByPos(int pos) {
             try {
-                int max = MAX_VOLUME;
 
                 int cursor_width = m_picVolumeBar_Cursor.Width;
                 int max_width = m_picVolumeBar.Width - cursor_width;
@@ -315,9 +313,9 @@ namespace BelveTec {
                 // This is the inverse of SetVolumeCursor: a 100 px track and pos 25 give 25 * 100
                 // / 100 = 25. The result is capped at MAX_VOLUME, and a zero-width track throws,
                 // which the empty catch absorbs, leaving the volume unchanged.
-                int volume = pos * max / max_width;
-                if (volume > max) {
-                    volume = max;
+                int volume = pos * MAX_VOLUME / max_width;
+                if (volume > MAX_VOLUME) {
+                    volume = MAX_VOLUME;
                 }
 
                 m_Player.settings.volume = volume;

@@ -46,9 +46,9 @@ namespace BelveTec
 
         public static bool IsDeviceConnected()
         {
-            Guid HidGuid = new Guid("{0x4D1E55B2, 0xF16F, 0x11CF, { 0x88, 0xCB, 0x00, 0x11, 0x11, 0x00, 0x00, 0x30}}"); // HID DeviceInterdaceGUID
+            Guid HidGuid = new Guid("{0x4D1E55B2, 0xF16F, 0x11CF, { 0x88, 0xCB, 0x00, 0x11, 0x11, 0x00, 0x00, 0x30}}"); // HID DeviceInterfaceGUID
             int nSize = 0;
-            IntPtr hDevInfo = (IntPtr)0;
+            IntPtr hDevInfo = IntPtr.Zero;
             bool bnoMoreDev = false;
             DeviceManagement.SpDeviceInterfaceData spDevInfo = new DeviceManagement.SpDeviceInterfaceData();
             try

@@ -413,7 +413,7 @@ namespace BelveTec
 			axWindowsMediaPlayer_Database.uiMode = "none";
 			axWindowsMediaPlayer_Playlist.uiMode = "none";
 
-            // Update play period postion
+            // Update play period position
             int xPos, yPos;
 
             yPos = pictureBox_PlaylistSave.Top + pictureBox_PlaylistSave.Height / 2;

@@ -68,12 +68,14 @@ namespace BelveTec.Tests
             XCloseDisplay(d);
         }
 
-        /// <summary>A new library and settings, and pictures and a video to upload.</summary>
+        /// <summary>A new library and settings, a Desktop for the file dialog, and pictures and a video to upload.</summary>
         public static void Fresh()
         {
             if (Directory.Exists(Path.GetTempPath() + "SyvoMex"))
                 Directory.Delete(Path.GetTempPath() + "SyvoMex", true);
             Properties.Settings.Default.Reset();
+            // Mono's file dialog falls back to the Desktop when an earlier run's last folder is gone.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Directory.CreateDirectory(Media);
             using (var bmp = new Bitmap(8, 6))
             {
